@@ -1,0 +1,70 @@
+namespace WindowsApplication1
+{
+    using Microsoft.VisualBasic;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public partial class pract4 : Form
+    {
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Interaction.MsgBox("รายการที่เลือกจาก Combo : " + this.ComboBox1.Text, MsgBoxStyle.OkOnly, null);
+        }
+
+        private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.ComboBox2.DropDownStyle = ComboBoxStyle.Simple;
+        }
+
+        private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.ComboBox3.DropDownStyle = ComboBoxStyle.DropDown;
+        }
+
+        private void ComboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.ComboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+
+        private void GroupBox2_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Interaction.MsgBox("รายการที่เลือกจาก List : " + this.ListBox1.Text, MsgBoxStyle.OkOnly, null);
+        }
+
+        private void ListBox2_LostFocus(object sender, EventArgs e)
+        {
+            int num2 = this.ListBox2.SelectedItems.Count - 1;
+            for (int i = 0; i <= num2; i++)
+            {
+                Console.WriteLine(RuntimeHelpers.GetObjectValue(this.ListBox2.SelectedItems[i]));
+            }
+        }
+
+        private void pract4_Load(object sender, EventArgs e)
+        {
+            this.ListBox1.Items.Add("คอมพิวเตอร์ธุรกิจ");
+            this.ListBox1.Items.Add("การเงินเเละการธนาคาร");
+            this.ListBox1.Items.Add("การตลาด");
+            this.ListBox1.Items.Add("การจัดการ");
+            this.ListBox1.Items.Add("การจัดการอุตสาหกรรม");
+            this.ListBox1.Items.Add("นิเทศสาสตร์ธุรกิจ");
+            this.ListBox1.Items.Add("การบัญชี");
+            this.ComboBox1.Items.Add("คอมพิวเตอร์ธุรกิจ");
+            this.ComboBox1.Items.Add("การเงินเเละการธนาคาร");
+            this.ComboBox1.Items.Add("การตลาด");
+            this.ComboBox1.Items.Add("การจัดการ");
+            this.ComboBox1.Items.Add("การจัดการอุตสาหกรรม");
+            this.ComboBox1.Items.Add("นิเทศสาสตร์ธุรกิจ");
+            this.ComboBox1.Items.Add("การบัญชี");
+        }
+    }
+}
