@@ -629,7 +629,7 @@ namespace WindowsApplication1
             [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(this.ListBox2_LostFocus);
+                EventHandler handler = new EventHandler(this.ListBox2_SelectedIndexChanged);
                 if (this._ListBox2 != null)
                 {
                     this._ListBox2.SelectedIndexChanged -= handler;

@@ -40,7 +40,7 @@ namespace WindowsApplication1
             Interaction.MsgBox("รายการที่เลือกจาก List : " + this.ListBox1.Text, MsgBoxStyle.OkOnly, null);
         }
 
-        private void ListBox2_LostFocus(object sender, EventArgs e)
+        private void ListBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             int num2 = this.ListBox2.SelectedItems.Count - 1;
             for (int i = 0; i <= num2; i++)
