@@ -2,14 +2,13 @@ namespace WindowsApplication1
 {
     using Microsoft.VisualBasic;
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class pract4 : Form
     {
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Interaction.MsgBox("รายการที่เลือกจาก Combo : " + this.ComboBox1.Text, MsgBoxStyle.OkOnly, null);
+            Interaction.MsgBox("รายการที่เลือกจาก Combo : " + this.ComboBox1.Text);
         }
 
         private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
@@ -37,15 +36,14 @@ namespace WindowsApplication1
 
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Interaction.MsgBox("รายการที่เลือกจาก List : " + this.ListBox1.Text, MsgBoxStyle.OkOnly, null);
+            Interaction.MsgBox("รายการที่เลือกจาก List : " + this.ListBox1.Text);
         }
 
         private void ListBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int num2 = this.ListBox2.SelectedItems.Count - 1;
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i < this.ListBox2.SelectedItems.Count; i++)
             {
-                Console.WriteLine(RuntimeHelpers.GetObjectValue(this.ListBox2.SelectedItems[i]));
+                Console.WriteLine(this.ListBox2.SelectedItems[i]);
             }
         }
 
