@@ -3,7 +3,6 @@ namespace WindowsApplication1
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
@@ -94,42 +93,12 @@ namespace WindowsApplication1
         private TextBox _TextBox3;
         [AccessedThroughProperty("GroupBox6")]
         private GroupBox _GroupBox6;
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
 
         [DebuggerNonUserCode]
         public pract4()
         {
             this.Load += new EventHandler(this.pract4_Load);
-            __ENCAddToList(this);
             this.InitializeComponent();
-        }
-
-        [DebuggerNonUserCode]
-        private static void __ENCAddToList(object value)
-        {
-            lock (__ENCList)
-            {
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int num2 = 0;
-                    int num = __ENCList.Count - 1;
-                    for (int i = 0; i <= num; i++)
-                    {
-                        WeakReference reference = __ENCList[i];
-                        if (reference.IsAlive)
-                        {
-                            if (i != num2)
-                            {
-                                __ENCList[num2] = __ENCList[i];
-                            }
-                            num2++;
-                        }
-                    }
-                    __ENCList.RemoveRange(num2, __ENCList.Count - num2);
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
         }
 
         [DebuggerNonUserCode]
