@@ -1,6 +1,5 @@
 namespace WindowsApplication1
 {
-    using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.ComponentModel;
