@@ -167,7 +167,7 @@ namespace WindowsApplication1
             ((System.ComponentModel.ISupportInitialize) this.NumericUpDown2).BeginInit();
             ((System.ComponentModel.ISupportInitialize) this.NumericUpDown1).BeginInit();
             this.GroupBox6.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.ListBox1.FormattingEnabled = true;
             this.ListBox1.Items.AddRange(new object[] { "คอมพิวเตอร์ธุรกิจ", "การเงินและการธนาคาร", "การตลาด", "การจัดการ", "การจัดการอุตสาหกรรม", "นิเทศศาสตร์ธุรกิจ", "การบัญชี" });
             this.ListBox1.Location = new Point(6, 0x29);
@@ -443,13 +443,13 @@ namespace WindowsApplication1
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.LightSalmon;
             this.ClientSize = new Size(0x40f, 0x256);
-            base.Controls.Add(this.GroupBox6);
-            base.Controls.Add(this.GroupBox5);
-            base.Controls.Add(this.GroupBox4);
-            base.Controls.Add(this.GroupBox3);
-            base.Controls.Add(this.GroupBox2);
-            base.Controls.Add(this.GroupBox1);
-            base.Name = "pract4";
+            this.Controls.Add(this.GroupBox6);
+            this.Controls.Add(this.GroupBox5);
+            this.Controls.Add(this.GroupBox4);
+            this.Controls.Add(this.GroupBox3);
+            this.Controls.Add(this.GroupBox2);
+            this.Controls.Add(this.GroupBox1);
+            this.Name = "pract4";
             this.Text = "pract4";
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
@@ -463,7 +463,7 @@ namespace WindowsApplication1
             ((System.ComponentModel.ISupportInitialize) this.NumericUpDown1).EndInit();
             this.GroupBox6.ResumeLayout(false);
             this.GroupBox6.PerformLayout();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         internal virtual ListBox ListBox1
